@@ -1,0 +1,69 @@
+/// <summary>
+/// Next shows araba5 and back shows araba3. Each handler deactivates the other five, so exactly one
+/// car is active afterwards.
+/// </summary>
+[System.Serializable]
+public class CarPickerStep5 : UnityEngine.MonoBehaviour
+{
+    public UnityEngine.Texture ileri;
+
+    public UnityEngine.Texture geri;
+
+    public UnityEngine.GUIStyle stil;
+
+    public UnityEngine.GameObject araba1;
+
+    public UnityEngine.GameObject araba2;
+
+    public UnityEngine.GameObject araba3;
+
+    public UnityEngine.GameObject araba4;
+
+    public UnityEngine.GameObject araba5;
+
+    public UnityEngine.GameObject araba6;
+
+    public virtual void OnGUI()
+    {
+        // GUI.Button returns true only for the click event, so each handler runs once per press
+        // even though OnGUI runs several times a frame.
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2) * 1.60000002f, (float)(UnityEngine.Screen.height / 3 * 1), (float)(UnityEngine.Screen.width / 2) * 0.699999988f, (float)(UnityEngine.Screen.height / 2) * 0.699999988f), this.ileri, this.stil))
+        {
+            this.araba1.SetActive(false);
+            this.araba2.SetActive(false);
+            this.araba3.SetActive(false);
+            this.araba4.SetActive(false);
+            this.araba5.SetActive(true);
+            this.araba6.SetActive(false);
+        }
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2) * -0.0400000028f, (float)(UnityEngine.Screen.height / 3 * 1), (float)(UnityEngine.Screen.width / 2) * 0.699999988f, (float)(UnityEngine.Screen.height / 2) * 0.699999988f), this.geri, this.stil))
+        {
+            this.araba1.SetActive(false);
+            this.araba2.SetActive(false);
+            this.araba3.SetActive(true);
+            this.araba4.SetActive(false);
+            this.araba5.SetActive(false);
+            this.araba6.SetActive(false);
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+
+    /// <summary>
+    /// Serialized assignments from the Inspector replace these defaults after the constructor runs.
+    /// </summary>
+    public CarPickerStep5()
+    {
+        this.araba6 = default(UnityEngine.GameObject);
+        this.araba5 = default(UnityEngine.GameObject);
+        this.araba4 = default(UnityEngine.GameObject);
+        this.araba3 = default(UnityEngine.GameObject);
+        this.araba2 = default(UnityEngine.GameObject);
+        this.araba1 = default(UnityEngine.GameObject);
+        this.stil = default(UnityEngine.GUIStyle);
+        this.geri = default(UnityEngine.Texture);
+        this.ileri = default(UnityEngine.Texture);
+    }
+}

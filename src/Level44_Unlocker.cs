@@ -1,0 +1,20 @@
+using UnityEngine;
+
+[System.Serializable]
+public class Level44_Unlocker : MonoBehaviour
+{
+	public virtual void OnTriggerEnter( Collider finish  )
+	{
+		// Matches the exact object name, so a renamed or cloned player object never counts.
+		if( finish.gameObject.name == "Player" )
+		{
+			PlayerPrefs.SetInt( "SavedLevel44", 44 );
+			Para.Paraver();
+			Para.Paraver();
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,21 @@
+using UnityEngine;
+
+[System.Serializable]
+public class Level49_Unlocker : MonoBehaviour
+{
+	public virtual void OnTriggerEnter( Collider finish  )
+	{
+		if( finish.gameObject.name == "Player" )
+		{
+			// Every entry by the player rewrites this key and calls the reward three times again.
+			PlayerPrefs.SetInt( "SavedLevel49", 49 );
+			Para.Paraver();
+			Para.Paraver();
+			Para.Paraver();
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

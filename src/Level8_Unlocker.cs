@@ -1,0 +1,19 @@
+using UnityEngine;
+
+[System.Serializable]
+public class Level8_Unlocker : MonoBehaviour
+{
+	public virtual void OnTriggerEnter( Collider finish  )
+	{
+		// Matches the exact object name, so a renamed or cloned player object never counts.
+		if( finish.gameObject.name == "Player" )
+		{
+			PlayerPrefs.SetInt( "SavedLevel8", 8 );
+			Para.Paraver();
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,26 @@
+using UnityEngine;
+using System;
+
+[Serializable]
+public class Level12_Unlocker : MonoBehaviour
+{
+
+
+/// <summary>
+/// Only an object named "Player" counts. It saves level 12 progress and calls Paraver twice.
+/// </summary>
+public  virtual void  OnTriggerEnter(Collider finish)
+{
+	if(finish.gameObject.name == "Player")
+	{
+
+			PlayerPrefs.SetInt("SavedLevel12", 12);
+          Para.Paraver();
+            Para.Paraver();
+	}
+}
+
+	public  virtual void  Main()
+	{
+	}
+}

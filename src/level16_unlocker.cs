@@ -1,0 +1,26 @@
+using UnityEngine;
+using System;
+
+[Serializable]
+public class Level16_Unlocker : MonoBehaviour
+{
+
+	
+	/// <summary>
+	/// Only an object named "Player" counts. It saves level 16 progress and calls Paraver twice.
+	/// </summary>
+	public  virtual void  OnTriggerEnter(Collider finish)
+{
+	if(finish.gameObject.name == "Player")
+	{
+
+			PlayerPrefs.SetInt("SavedLevel16", 16);
+             Para.Paraver();
+             Para.Paraver();
+	}
+}
+
+	public  virtual void  Main()
+	{
+	}
+}

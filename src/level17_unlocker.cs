@@ -1,0 +1,27 @@
+using UnityEngine;
+using System;
+
+[Serializable]
+public class Level17_Unlocker : MonoBehaviour
+{
+
+
+    /// <summary>
+    /// Only an object named "Player" counts. It saves level 17 progress and calls Paraver twice.
+    /// </summary>
+    public virtual void OnTriggerEnter(Collider finish)
+{
+	if(finish.gameObject.name == "Player")
+	{
+
+			PlayerPrefs.SetInt("SavedLevel17", 17);
+             Para.Paraver();
+             Para.Paraver();
+	}
+}
+
+
+    public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,28 @@
+using UnityEngine;
+using System;
+
+[Serializable]
+public class Level21_Unlocker : MonoBehaviour
+{
+
+
+/// <summary>
+/// Only an object named "Player" counts. It saves level 21 progress and calls Paraver three times.
+/// </summary>
+public  virtual void  OnTriggerEnter(Collider finish)
+{
+	if(finish.gameObject.name == "Player")
+	{
+
+			PlayerPrefs.SetInt("SavedLevel21", 21);
+             Para.Paraver();
+             Para.Paraver();
+             Para.Paraver();
+
+    }
+}
+
+	public  virtual void  Main()
+	{
+	}
+}

@@ -1,0 +1,24 @@
+using UnityEngine;
+using System;
+
+[Serializable]
+public class Level39_Unlocker : MonoBehaviour
+{
+    /// <summary>
+    /// Only an object named "Player" counts. It saves level 39 progress and calls Paraver twice.
+    /// </summary>
+    public virtual void OnTriggerEnter(Collider finish)
+{
+	if(finish.gameObject.name == "Player")
+	{
+
+			PlayerPrefs.SetInt("SavedLevel39", 39);
+             Para.Paraver();
+             Para.Paraver();
+	}
+}
+
+    public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,24 @@
+using UnityEngine;
+using System;
+
+[Serializable]
+public class Level41_Unlocker : MonoBehaviour
+{
+    /// <summary>
+    /// Only an object named "Player" counts. It saves level 41 progress and calls Paraver twice.
+    /// </summary>
+    public virtual void OnTriggerEnter(Collider finish)
+{
+	if(finish.gameObject.name == "Player")
+	{
+
+			PlayerPrefs.SetInt("SavedLevel41", 41);
+             Para.Paraver();
+             Para.Paraver();
+	}
+}
+	
+	public  virtual void  Main()
+	{
+	}
+}
