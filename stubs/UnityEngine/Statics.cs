@@ -1,0 +1,138 @@
+// Stands in for the Unity engine: the screen, input, application, time, settings and saved
+// preferences that the game's scripts read and write.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+
+namespace UnityEngine
+{
+    public static class Screen
+    {
+        public static int width { get; private set; } = 1280;
+
+        public static int height { get; private set; } = 720;
+
+        public static void SetResolution(int width, int height, bool fullscreen)
+        {
+            Screen.width = width;
+            Screen.height = height;
+        }
+    }
+
+    public static class Input
+    {
+        internal static bool down;
+
+        /// <summary>
+        /// Where the mouse was last pressed, in pixels from the bottom-left.
+        /// </summary>
+        public static Vector3 mousePosition { get; internal set; }
+
+        public static bool GetMouseButtonDown(int button)
+        {
+            return button == 0 && down;
+        }
+    }
+
+    /// <summary>
+    /// No browser opens and nothing quits: each call prints what it was asked to do.
+    /// </summary>
+    public static class Application
+    {
+        public static string loadedLevelName { get; internal set; }
+
+        /// <summary>
+        /// The scene is replaced after the frame.
+        /// </summary>
+        public static void LoadLevel(string name)
+        {
+            Console.WriteLine("LoadLevel " + name);
+            Engine.pending = name;
+        }
+
+        public static void OpenURL(string url)
+        {
+            Console.WriteLine("OpenURL " + url);
+        }
+
+        public static void Quit()
+        {
+            Console.WriteLine("Quit");
+        }
+    }
+
+    public static class Time
+    {
+        public static float deltaTime { get; internal set; }
+    }
+
+    public static class QualitySettings
+    {
+        /// <summary>
+        /// The stand-in has no quality levels.
+        /// </summary>
+        public static string[] names
+        {
+            get { return new string[0]; }
+        }
+    }
+
+    public static class AudioListener
+    {
+        public static float volume = 1;
+    }
+
+    /// <summary>
+    /// Kept in a plain text file in the working folder, a "key=value" line each, so the values last
+    /// from one run to the next.
+    /// </summary>
+    public static class PlayerPrefs
+    {
+        const string file = "PlayerPrefs.txt";
+
+        static SortedDictionary<string, int> values;
+
+        /// <summary>
+        /// Every key with its value, for the host to show.
+        /// </summary>
+        public static IReadOnlyDictionary<string, int> All
+        {
+            get
+            {
+                if (values == null)
+                {
+                    values = new SortedDictionary<string, int>();
+                    if (File.Exists(file))
+                        foreach (var line in File.ReadAllLines(file))
+                            values[line.Substring(0, line.IndexOf('='))] = int.Parse(line.Substring(line.IndexOf('=') + 1));
+                }
+                return values;
+            }
+        }
+
+        public static int GetInt(string key, int defaultValue = 0)
+        {
+            return All.TryGetValue(key, out var value) ? value : defaultValue;
+        }
+
+        public static void SetInt(string key, int value)
+        {
+            _ = All;
+            values[key] = value;
+            Save();
+        }
+
+        public static void DeleteAll()
+        {
+            _ = All;
+            values.Clear();
+            Save();
+        }
+
+        static void Save()
+        {
+            File.WriteAllLines(file, values.Select(pair => pair.Key + "=" + pair.Value));
+        }
+    }
+}
