@@ -950,6 +950,14 @@ public class MenuLevelLock : MonoBehaviour
     }
 
     /// <summary>
+    /// Loads the saved progress once, before the first Update.
+    /// </summary>
+    public void Start()
+    {
+        Main();
+    }
+
+    /// <summary>
     /// Runs every frame and does two things in order. First it re-applies each stage's locked or
     /// unlocked display from the progress values. Then, on a left-click press, it tests the
     /// unlocked stages. Because setup comes first, a click is tested against this frame's state. If

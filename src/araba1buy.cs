@@ -22,6 +22,7 @@ public class araba1buy : MonoBehaviour {
 	public int arabareach1;
 	public void Start () {
 		alses.SetActive(false);
+		Main();
 	}
 	
 	public void Update () {

@@ -21,6 +21,7 @@ public class araba2buy : MonoBehaviour {
 	public int arabareach2;
 	public void Start () {
 		alses.SetActive(false);
+		Main();
 	}
 	
 	public void Update () {

@@ -21,6 +21,7 @@ public class araba3buy : MonoBehaviour {
 	public int arabareach3;
 	public void Start () {
 		alses.SetActive(false);
+		Main();
 	}
 	
 	public void Update () {

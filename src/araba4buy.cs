@@ -22,6 +22,7 @@ public class araba4buy : MonoBehaviour {
 	public int arabareach4;
 	public void Start () {
 		alses.SetActive(false);
+		Main();
 	}
 	
 	public void Update () {

@@ -42,6 +42,7 @@ public class araba5buy : MonoBehaviour
 	{
 		// Stays hidden until a purchase completes, and is enabled at the end of the buy branch.
 		alses.SetActive(false);
+		Main();
 	}
 
 	public  virtual void  Update()
