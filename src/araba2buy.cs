@@ -40,11 +40,10 @@ public class araba2buy : MonoBehaviour {
 		}
 		if (Input.GetMouseButtonDown (0) && !level1Unlocked.enabled && level1Locked.enabled) {
 			if(level1Locked.GetScreenRect().Contains(Input.mousePosition)) {
-				// The prompt checks 25, but the buy step makes 35 calls, so the check and the
-				// charge differ here.
-				if (para < 25)
+				// The prompt checks 35, the same as the 35 calls of the buy step.
+				if (para < 35)
 					alamaz=true;
-				if (para >= 25)
+				if (para >= 35)
 					alsor=true;
 			}
 		}
