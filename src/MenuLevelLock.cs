@@ -980,7 +980,7 @@ public class MenuLevelLock : MonoBehaviour
 
             level2Unlocked.enabled = true;
             level2Locked.enabled = false;
-            level2Collider.SetActive(false);
+            level2Collider.SetActive(true);
         }
 
         else if (levelReached1 == 0)
