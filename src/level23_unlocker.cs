@@ -7,15 +7,14 @@ public class Level23_Unlocker : MonoBehaviour
 
 
 /// <summary>
-/// The name checked and the key written differ from the other unlockers. Paraver is called three
-/// times.
+/// Only an object named "Player" counts. It saves level 23 progress and calls Paraver three times.
 /// </summary>
 public  virtual void  OnTriggerEnter(Collider finish)
 {
-	if(finish.gameObject.name == "Polcar")
+	if(finish.gameObject.name == "Player")
 	{
 
-			PlayerPrefs.SetInt("Player", 23);
+			PlayerPrefs.SetInt("SavedLevel23", 23);
              Para.Paraver();
              Para.Paraver();
              Para.Paraver();
