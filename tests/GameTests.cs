@@ -117,4 +117,47 @@ public class GameTests
         Play("wait 0.02");
         Assert.Empty(PlayerPrefs.All);
     }
+
+    [Fact]
+    public void StageSelectOpensTheStageAfterAFinishedOne()
+    {
+        PlayerPrefs.SetInt("SavedLevel1", 1);
+        Scenes.Open("parklevels");
+        var shown = Play("wait 0.02", "show");
+        Assert.Contains("tile level2Unlocked ", shown);
+        Assert.Contains("tile level3Locked ", shown);
+        Assert.True(Engine.Objects.Single(stage => stage.name == "level2Collider").activeSelf);
+        Assert.DoesNotContain("LoadLevel", Play("click 320 72", "wait 2"));
+        Assert.DoesNotContain("LoadLevel", Play("click 192 72", "wait 1.48"));
+        Assert.Equal("LoadLevel level2\n", Play("wait 0.02"));
+    }
+
+    [Fact]
+    public void ShopSellsACarForItsPriceAndKeepsItBought()
+    {
+        PlayerPrefs.SetInt("Para", 30);
+        Scenes.Open("arabasec");
+        Play("wait 0.02", "click 1100 300", "click 1100 300", "click 640 140");
+        Assert.Contains("text Yeterli Paranız Yok.", Play("wait 0.02", "show"));
+        Assert.DoesNotContain("text", Play("click 740 380", "wait 0.02", "show"));
+        Play("click 200 300", "click 640 140");
+        Assert.Contains("text Alıcakmısınız?", Play("wait 0.02", "show"));
+        Play("click 640 380", "wait 0.02");
+        Assert.Equal(5, PlayerPrefs.GetInt("Para"));
+        Assert.Equal(1, PlayerPrefs.GetInt("arabareach1"));
+        Assert.True(Engine.Objects.Single(sound => sound.name == "alses2").activeSelf);
+        Assert.Contains("tile araba2 unlocked ", Play("show"));
+        Scenes.Open("arabasec");
+        Assert.Contains("tile araba2 unlocked ", Play("wait 0.02", "click 1100 300", "wait 0.02", "show"));
+        Assert.Equal("LoadLevel free2\n", Play("click 640 140"));
+    }
+
+    [Fact]
+    public void Level23FinishSavesItsStage()
+    {
+        Scenes.Open("level23");
+        Play("enter Player");
+        Assert.Equal(23, PlayerPrefs.GetInt("SavedLevel23"));
+        Assert.Equal(3, PlayerPrefs.GetInt("Para"));
+    }
 }
