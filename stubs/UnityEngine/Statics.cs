@@ -98,6 +98,14 @@ namespace UnityEngine
         /// </summary>
         public static IReadOnlyDictionary<string, int> All
         {
+            get { return Values; }
+        }
+
+        /// <summary>
+        /// Read from the file at the first use.
+        /// </summary>
+        static SortedDictionary<string, int> Values
+        {
             get
             {
                 if (values == null)
@@ -113,20 +121,18 @@ namespace UnityEngine
 
         public static int GetInt(string key, int defaultValue = 0)
         {
-            return All.TryGetValue(key, out var value) ? value : defaultValue;
+            return Values.TryGetValue(key, out var value) ? value : defaultValue;
         }
 
         public static void SetInt(string key, int value)
         {
-            _ = All;
-            values[key] = value;
+            Values[key] = value;
             Save();
         }
 
         public static void DeleteAll()
         {
-            _ = All;
-            values.Clear();
+            Values.Clear();
             Save();
         }
 
