@@ -113,7 +113,10 @@ namespace UnityEngine
                     values = new SortedDictionary<string, int>();
                     if (File.Exists(file))
                         foreach (var line in File.ReadAllLines(file))
-                            values[line.Substring(0, line.IndexOf('='))] = int.Parse(line.Substring(line.IndexOf('=') + 1));
+                        {
+                            int equals = line.IndexOf('=');
+                            values[line.Substring(0, equals)] = int.Parse(line.Substring(equals + 1));
+                        }
                 }
                 return values;
             }
