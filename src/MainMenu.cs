@@ -129,11 +129,11 @@ public class MainMenu : MonoBehaviour
 		alpha += fadeDir * fadeSpeed * Time.deltaTime;	
 		alpha = Mathf.Clamp01(alpha);	
 	
-		// GUI.color stays set for the rest of this pass, so the back button below is drawn at this
-		// same alpha.
+		// Only the overlay is drawn at this alpha; the back button below is drawn opaque again.
 		GUI.color = new Color(GUI.color.r, GUI.color.g, GUI.color.b, alpha);
 		GUI.depth = drawDepth;
 		GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), fadeOutTexture);
+		GUI.color = new Color(GUI.color.r, GUI.color.g, GUI.color.b, 1);
 		
 	
 		

@@ -69,6 +69,7 @@ public class GameTests
         var shown = Play("wait 0.1", "click 150 650", "wait 2", "show");
         Assert.DoesNotContain("LoadLevel", shown);
         Assert.Contains("text Geri", shown);
+        Assert.Contains("text Geri", Play("wait 2", "show"));
         Assert.DoesNotContain("text", Play("click 640 690", "wait 0.02", "show"));
         Assert.Contains("LoadLevel parklevels", Play("click 150 650", "wait 1.5"));
     }

@@ -1,5 +1,6 @@
 // Stands in for the Unity engine: its immediate-mode GUI. Nothing is drawn; the texts of boxes,
-// labels and buttons are recorded for the frame, and a button answers the frame's click.
+// labels and buttons drawn at an alpha above zero are recorded for the frame, and a button answers
+// the frame's click.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -47,18 +48,18 @@ namespace UnityEngine
 
         public static bool Button(Rect position, string text, GUIStyle style)
         {
-            Engine.Drawn.Add(text);
+            Draw(text);
             return Clicked(position);
         }
 
         public static void Box(Rect position, string text, GUIStyle style)
         {
-            Engine.Drawn.Add(text);
+            Draw(text);
         }
 
         public static void Label(Rect position, string text, GUIStyle style)
         {
-            Engine.Drawn.Add(text);
+            Draw(text);
         }
 
         public static void DrawTexture(Rect position, Texture image)
@@ -68,6 +69,15 @@ namespace UnityEngine
         public static float HorizontalSlider(Rect position, float value, float leftValue, float rightValue)
         {
             return value;
+        }
+
+        /// <summary>
+        /// A text at alpha zero cannot be seen, so it is not recorded.
+        /// </summary>
+        static void Draw(string text)
+        {
+            if (color.a > 0)
+                Engine.Drawn.Add(text);
         }
 
         /// <summary>
