@@ -126,6 +126,7 @@ public class MainMenu : MonoBehaviour
 			}
 		
 		}	
+		if(Event.current.type == EventType.Repaint)
 		alpha += fadeDir * fadeSpeed * Time.deltaTime;	
 		alpha = Mathf.Clamp01(alpha);	
 	

@@ -16,9 +16,8 @@ public class MenuLevelLock : MonoBehaviour
     /// </summary>
     public Texture2D fadeOutTexture;
     /// <summary>
-    /// This is the alpha change per second of deltaTime, applied once per OnGUI call. At 0.3, a
-    /// full fade from 1 to 0 needs about 3.3 s of accumulated deltaTime. OnGUI runs once per GUI
-    /// event, often several times a frame, so on screen the fade can finish sooner.
+    /// This is the alpha change per second of deltaTime, applied on the repaint event, once a
+    /// frame. At 0.3, a full fade from 1 to 0 takes about 3.3 s.
     /// </summary>
     public float fadeSpeed = 0.3f;
     /// <summary>
@@ -315,8 +314,7 @@ public class MenuLevelLock : MonoBehaviour
     {
         fadeOut();
         // WaitForSeconds follows Time.timeScale, so at timeScale 0 the load never happens. Over
-        // these 1.5 s alpha gains 0.3 × 1.5 = 0.45 if OnGUI ran once per frame. With several OnGUI
-        // calls per frame it gains more, capped at 1.
+        // these 1.5 s alpha gains 0.3 × 1.5 = 0.45.
         yield return new WaitForSeconds(1.5f);
 
         Application.LoadLevel("level1");        
@@ -911,13 +909,14 @@ public class MenuLevelLock : MonoBehaviour
     }
     
     /// <summary>
-    /// Advances alpha toward the current fadeDir, then draws the full-screen fade, once per GUI
-    /// event.
+    /// Advances alpha toward the current fadeDir on the repaint event, then draws the full-screen
+    /// fade, once per GUI event.
     /// </summary>
     public void OnGUI()
     {
-        // Example: with fadeDir 1, fadeSpeed 0.3 and deltaTime 0.02, each call adds 0.006.
-        alpha += fadeDir * fadeSpeed * Time.deltaTime;
+        // Example: with fadeDir 1, fadeSpeed 0.3 and deltaTime 0.02, each repaint adds 0.006.
+        if (Event.current.type == EventType.Repaint)
+            alpha += fadeDir * fadeSpeed * Time.deltaTime;
         // The clamp keeps alpha within 0 to 1. A finished fade therefore stops at its end, and a
         // later change of direction starts from that edge rather than from an overshot value.
         alpha = Mathf.Clamp01(alpha);

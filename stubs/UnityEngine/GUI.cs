@@ -93,4 +93,22 @@ namespace UnityEngine
             return clickUsed;
         }
     }
+
+    /// <summary>
+    /// The stand-in's one GUI pass a frame both draws and takes the click; it counts as the repaint.
+    /// </summary>
+    public class Event
+    {
+        public static Event current { get; } = new Event();
+
+        public EventType type
+        {
+            get { return EventType.Repaint; }
+        }
+    }
+
+    public enum EventType
+    {
+        Repaint
+    }
 }
