@@ -95,8 +95,6 @@ public class MainMenu : MonoBehaviour
 	}
 	
 	public virtual void OnGUI (){
-		string[] names = QualitySettings.names;
-		float sliderValue =  0;
 		if(mainmenu) {
 			// Positions are fractions of half the screen: at 1920 wide this x is 960 × -0.15 =
 			// -144, so the button starts partly off the left edge.

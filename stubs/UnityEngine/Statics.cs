@@ -1,4 +1,4 @@
-// Stands in for the Unity engine: the screen, input, application, time, settings and saved
+// Stands in for the Unity engine: the screen, input, application, time and saved
 // preferences that the game's scripts read and write.
 using System;
 using System.Collections.Generic;
@@ -65,17 +65,6 @@ namespace UnityEngine
     public static class Time
     {
         public static float deltaTime { get; internal set; }
-    }
-
-    public static class QualitySettings
-    {
-        /// <summary>
-        /// The stand-in has no quality levels.
-        /// </summary>
-        public static string[] names
-        {
-            get { return new string[0]; }
-        }
     }
 
     public static class AudioListener
