@@ -95,7 +95,7 @@ public static class Scenes
         Art(menu);
         for (int stage = 1; stage <= 50; stage++)
         {
-            var inset = new Rect((stage - 1) % 10 * 128 + 14, 720 - (stage - 1) / 10 * 144 - 122, 100, 100);
+            var inset = new Rect((stage - 1) % 10 * 128 + 14, Screen.height - (stage - 1) / 10 * 144 - 122, 100, 100);
             foreach (var state in new[] { "Unlocked", "Locked" })
                 Set(menu, "level" + stage + state, Tile(new GameObject("level" + stage + state), "level" + stage + state, inset));
             var collider = new GameObject("level" + stage + "Collider");
