@@ -25,9 +25,9 @@ public class CarPickerIntro : UnityEngine.MonoBehaviour
 
     public virtual void OnGUI()
     {
-        // The halves are divided as integers before the cast. At 1280x720 this gives x 1024, y 240
+        // The halves are divided as integers before scaling. At 1280x720 this gives x 1024, y 240
         // and size 448x252, so the button runs past the right edge.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2) * 1.60000002f, (float)(UnityEngine.Screen.height / 3 * 1), (float)(UnityEngine.Screen.width / 2) * 0.699999988f, (float)(UnityEngine.Screen.height / 2) * 0.699999988f), this.ileri, this.stil))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 * 1.6f, UnityEngine.Screen.height / 3 * 1, UnityEngine.Screen.width / 2 * 0.7f, UnityEngine.Screen.height / 2 * 0.7f), this.ileri, this.stil))
         {
             this.araba1.SetActive(false);
             this.araba2.SetActive(true);
@@ -37,7 +37,7 @@ public class CarPickerIntro : UnityEngine.MonoBehaviour
             this.araba6.SetActive(false);
         }
         // At 1280x720: x is 426 * 1.2 = 511.2, y is 576, and the size is 256x144.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 3) * 1.2f, (float)(UnityEngine.Screen.height / 3) * 2.40000009f, (float)(UnityEngine.Screen.width / 2) * 0.400000006f, (float)(UnityEngine.Screen.height / 2) * 0.400000006f), this.sec, this.stil))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 3 * 1.2f, UnityEngine.Screen.height / 3 * 2.4f, UnityEngine.Screen.width / 2 * 0.4f, UnityEngine.Screen.height / 2 * 0.4f), this.sec, this.stil))
         {
             // A scene named free1 must be in the build settings.
             UnityEngine.Application.LoadLevel("free1");

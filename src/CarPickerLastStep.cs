@@ -25,7 +25,7 @@ public class CarPickerLastStep : UnityEngine.MonoBehaviour
     {
         // This is the same back rectangle as in the earlier steps: at 1280x720, x -25.6, y 240,
         // size 448x252.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2) * -0.0400000028f, (float)(UnityEngine.Screen.height / 3 * 1), (float)(UnityEngine.Screen.width / 2) * 0.699999988f, (float)(UnityEngine.Screen.height / 2) * 0.699999988f), this.geri, this.stil))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 * -0.0400000028f, UnityEngine.Screen.height / 3 * 1, UnityEngine.Screen.width / 2 * 0.7f, UnityEngine.Screen.height / 2 * 0.7f), this.geri, this.stil))
         {
             this.araba1.SetActive(false);
             this.araba2.SetActive(false);

@@ -25,7 +25,7 @@ public class CarPickerStep3 : UnityEngine.MonoBehaviour
 
     public virtual void OnGUI()
     {
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2) * 1.60000002f, (float)(UnityEngine.Screen.height / 3 * 1), (float)(UnityEngine.Screen.width / 2) * 0.699999988f, (float)(UnityEngine.Screen.height / 2) * 0.699999988f), this.ileri, this.stil))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 * 1.6f, UnityEngine.Screen.height / 3 * 1, UnityEngine.Screen.width / 2 * 0.7f, UnityEngine.Screen.height / 2 * 0.7f), this.ileri, this.stil))
         {
             this.araba1.SetActive(false);
             this.araba2.SetActive(false);
@@ -36,7 +36,7 @@ public class CarPickerStep3 : UnityEngine.MonoBehaviour
         }
         // Back button: at 1280 wide, x is 640 * -0.04 = -25.6, so it starts just off the left
         // edge. It is the same 448x252 size as next.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2) * -0.0400000028f, (float)(UnityEngine.Screen.height / 3 * 1), (float)(UnityEngine.Screen.width / 2) * 0.699999988f, (float)(UnityEngine.Screen.height / 2) * 0.699999988f), this.geri, this.stil))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 * -0.0400000028f, UnityEngine.Screen.height / 3 * 1, UnityEngine.Screen.width / 2 * 0.7f, UnityEngine.Screen.height / 2 * 0.7f), this.geri, this.stil))
         {
             this.araba1.SetActive(true);
             this.araba2.SetActive(false);

@@ -27,7 +27,7 @@ public class CarPickerStep4 : UnityEngine.MonoBehaviour
     {
         // This is the same rectangle as the other steps' next button. With an odd width such as
         // 1281, width / 2 truncates to 640 before scaling.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2) * 1.60000002f, (float)(UnityEngine.Screen.height / 3 * 1), (float)(UnityEngine.Screen.width / 2) * 0.699999988f, (float)(UnityEngine.Screen.height / 2) * 0.699999988f), this.ileri, this.stil))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 * 1.6f, UnityEngine.Screen.height / 3 * 1, UnityEngine.Screen.width / 2 * 0.7f, UnityEngine.Screen.height / 2 * 0.7f), this.ileri, this.stil))
         {
             this.araba1.SetActive(false);
             this.araba2.SetActive(false);
@@ -37,7 +37,7 @@ public class CarPickerStep4 : UnityEngine.MonoBehaviour
             this.araba6.SetActive(false);
         }
         // Back sits at -4% of half the screen width, slightly left of the screen.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2) * -0.0400000028f, (float)(UnityEngine.Screen.height / 3 * 1), (float)(UnityEngine.Screen.width / 2) * 0.699999988f, (float)(UnityEngine.Screen.height / 2) * 0.699999988f), this.geri, this.stil))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 * -0.0400000028f, UnityEngine.Screen.height / 3 * 1, UnityEngine.Screen.width / 2 * 0.7f, UnityEngine.Screen.height / 2 * 0.7f), this.geri, this.stil))
         {
             this.araba1.SetActive(false);
             this.araba2.SetActive(true);

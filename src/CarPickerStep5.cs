@@ -27,7 +27,7 @@ public class CarPickerStep5 : UnityEngine.MonoBehaviour
     {
         // GUI.Button returns true only for the click event, so each handler runs once per press
         // even though OnGUI runs several times a frame.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2) * 1.60000002f, (float)(UnityEngine.Screen.height / 3 * 1), (float)(UnityEngine.Screen.width / 2) * 0.699999988f, (float)(UnityEngine.Screen.height / 2) * 0.699999988f), this.ileri, this.stil))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 * 1.6f, UnityEngine.Screen.height / 3 * 1, UnityEngine.Screen.width / 2 * 0.7f, UnityEngine.Screen.height / 2 * 0.7f), this.ileri, this.stil))
         {
             this.araba1.SetActive(false);
             this.araba2.SetActive(false);
@@ -36,7 +36,7 @@ public class CarPickerStep5 : UnityEngine.MonoBehaviour
             this.araba5.SetActive(true);
             this.araba6.SetActive(false);
         }
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2) * -0.0400000028f, (float)(UnityEngine.Screen.height / 3 * 1), (float)(UnityEngine.Screen.width / 2) * 0.699999988f, (float)(UnityEngine.Screen.height / 2) * 0.699999988f), this.geri, this.stil))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 * -0.0400000028f, UnityEngine.Screen.height / 3 * 1, UnityEngine.Screen.width / 2 * 0.7f, UnityEngine.Screen.height / 2 * 0.7f), this.geri, this.stil))
         {
             this.araba1.SetActive(false);
             this.araba2.SetActive(false);

@@ -27,7 +27,7 @@ public class CarPickerStep6 : UnityEngine.MonoBehaviour
     {
         // The y value is Screen.height / 3 computed in integers, so a 721-pixel height gives y
         // 240.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2) * 1.60000002f, (float)(UnityEngine.Screen.height / 3 * 1), (float)(UnityEngine.Screen.width / 2) * 0.699999988f, (float)(UnityEngine.Screen.height / 2) * 0.699999988f), this.ileri, this.stil))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 * 1.6f, UnityEngine.Screen.height / 3 * 1, UnityEngine.Screen.width / 2 * 0.7f, UnityEngine.Screen.height / 2 * 0.7f), this.ileri, this.stil))
         {
             this.araba1.SetActive(false);
             this.araba2.SetActive(false);
@@ -38,7 +38,7 @@ public class CarPickerStep6 : UnityEngine.MonoBehaviour
         }
         // Both buttons are tested in one pass. At 1280x720 their rectangles do not overlap (x
         // -25.6 to 422.4 against 1024 to 1472), so one press hits at most one.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2) * -0.0400000028f, (float)(UnityEngine.Screen.height / 3 * 1), (float)(UnityEngine.Screen.width / 2) * 0.699999988f, (float)(UnityEngine.Screen.height / 2) * 0.699999988f), this.geri, this.stil))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 * -0.0400000028f, UnityEngine.Screen.height / 3 * 1, UnityEngine.Screen.width / 2 * 0.7f, UnityEngine.Screen.height / 2 * 0.7f), this.geri, this.stil))
         {
             this.araba1.SetActive(false);
             this.araba2.SetActive(false);
