@@ -47,17 +47,4 @@ public class CarPickerIntro : UnityEngine.MonoBehaviour
     public virtual void Main()
     {
     }
-
-    public CarPickerIntro()
-    {
-        this.araba6 = default(UnityEngine.GameObject);
-        this.araba5 = default(UnityEngine.GameObject);
-        this.araba4 = default(UnityEngine.GameObject);
-        this.araba3 = default(UnityEngine.GameObject);
-        this.araba2 = default(UnityEngine.GameObject);
-        this.araba1 = default(UnityEngine.GameObject);
-        this.stil = default(UnityEngine.GUIStyle);
-        this.sec = default(UnityEngine.Texture);
-        this.ileri = default(UnityEngine.Texture);
-    }
 }

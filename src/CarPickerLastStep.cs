@@ -39,19 +39,4 @@ public class CarPickerLastStep : UnityEngine.MonoBehaviour
     public virtual void Main()
     {
     }
-
-    /// <summary>
-    /// Inspector assignments replace these defaults when Unity deserializes the component.
-    /// </summary>
-    public CarPickerLastStep()
-    {
-        this.araba6 = default(UnityEngine.GameObject);
-        this.araba5 = default(UnityEngine.GameObject);
-        this.araba4 = default(UnityEngine.GameObject);
-        this.araba3 = default(UnityEngine.GameObject);
-        this.araba2 = default(UnityEngine.GameObject);
-        this.araba1 = default(UnityEngine.GameObject);
-        this.stil = default(UnityEngine.GUIStyle);
-        this.geri = default(UnityEngine.Texture);
-    }
 }

@@ -50,20 +50,4 @@ public class CarPickerStep3 : UnityEngine.MonoBehaviour
     public virtual void Main()
     {
     }
-
-    /// <summary>
-    /// Unity applies Inspector values after construction, so they override these defaults.
-    /// </summary>
-    public CarPickerStep3()
-    {
-        this.araba6 = default(UnityEngine.GameObject);
-        this.araba5 = default(UnityEngine.GameObject);
-        this.araba4 = default(UnityEngine.GameObject);
-        this.araba3 = default(UnityEngine.GameObject);
-        this.araba2 = default(UnityEngine.GameObject);
-        this.araba1 = default(UnityEngine.GameObject);
-        this.stil = default(UnityEngine.GUIStyle);
-        this.geri = default(UnityEngine.Texture);
-        this.ileri = default(UnityEngine.Texture);
-    }
 }

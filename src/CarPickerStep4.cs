@@ -51,17 +51,4 @@ public class CarPickerStep4 : UnityEngine.MonoBehaviour
     public virtual void Main()
     {
     }
-
-    public CarPickerStep4()
-    {
-        this.araba6 = default(UnityEngine.GameObject);
-        this.araba5 = default(UnityEngine.GameObject);
-        this.araba4 = default(UnityEngine.GameObject);
-        this.araba3 = default(UnityEngine.GameObject);
-        this.araba2 = default(UnityEngine.GameObject);
-        this.araba1 = default(UnityEngine.GameObject);
-        this.stil = default(UnityEngine.GUIStyle);
-        this.geri = default(UnityEngine.Texture);
-        this.ileri = default(UnityEngine.Texture);
-    }
 }

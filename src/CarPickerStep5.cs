@@ -50,20 +50,4 @@ public class CarPickerStep5 : UnityEngine.MonoBehaviour
     public virtual void Main()
     {
     }
-
-    /// <summary>
-    /// Serialized assignments from the Inspector replace these defaults after the constructor runs.
-    /// </summary>
-    public CarPickerStep5()
-    {
-        this.araba6 = default(UnityEngine.GameObject);
-        this.araba5 = default(UnityEngine.GameObject);
-        this.araba4 = default(UnityEngine.GameObject);
-        this.araba3 = default(UnityEngine.GameObject);
-        this.araba2 = default(UnityEngine.GameObject);
-        this.araba1 = default(UnityEngine.GameObject);
-        this.stil = default(UnityEngine.GUIStyle);
-        this.geri = default(UnityEngine.Texture);
-        this.ileri = default(UnityEngine.Texture);
-    }
 }

@@ -52,17 +52,4 @@ public class CarPickerStep6 : UnityEngine.MonoBehaviour
     public virtual void Main()
     {
     }
-
-    public CarPickerStep6()
-    {
-        this.araba6 = default(UnityEngine.GameObject);
-        this.araba5 = default(UnityEngine.GameObject);
-        this.araba4 = default(UnityEngine.GameObject);
-        this.araba3 = default(UnityEngine.GameObject);
-        this.araba2 = default(UnityEngine.GameObject);
-        this.araba1 = default(UnityEngine.GameObject);
-        this.stil = default(UnityEngine.GUIStyle);
-        this.geri = default(UnityEngine.Texture);
-        this.ileri = default(UnityEngine.Texture);
-    }
 }
