@@ -3,9 +3,9 @@ using UnityEngine;
 [System.Serializable]
 public class Level46_Unlocker : MonoBehaviour
 {
-	public virtual void OnTriggerEnter( Collider finish  )
+	public virtual void OnTriggerEnter( Collider other  )
 	{
-		if( finish.gameObject.name == "Player" )
+		if( other.gameObject.name == "Player" )
 		{
 			// Every entry by the player rewrites this key and calls the reward three times again.
 			PlayerPrefs.SetInt( "SavedLevel46", 46 );

@@ -3,9 +3,9 @@ using UnityEngine;
 [System.Serializable]
 public class Level50_Unlocker : MonoBehaviour
 {
-	public virtual void OnTriggerEnter( Collider finish  )
+	public virtual void OnTriggerEnter( Collider other  )
 	{
-		if( finish.gameObject.name == "Player" )
+		if( other.gameObject.name == "Player" )
 		{
 			PlayerPrefs.SetInt( "SavedLevel50", 50 );
 			// Only this final level sets the extra vehicle flag; reentering also repeats the

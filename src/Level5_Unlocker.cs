@@ -3,10 +3,10 @@ using UnityEngine;
 [System.Serializable]
 public class Level5_Unlocker : MonoBehaviour
 {
-	public virtual void OnTriggerEnter( Collider finish  )
+	public virtual void OnTriggerEnter( Collider other  )
 	{
 		// Matches the exact object name, so a renamed or cloned player object never counts.
-		if( finish.gameObject.name == "Player" )
+		if( other.gameObject.name == "Player" )
 		{
 			PlayerPrefs.SetInt( "SavedLevel5", 5 );
 			Para.Paraver();

@@ -9,9 +9,9 @@ public class Level10_Unlocker : MonoBehaviour
 /// <summary>
 /// Only a collider named exactly "Player" counts. It records level 10 and pays once.
 /// </summary>
-public  virtual void  OnTriggerEnter(Collider finish)
+public  virtual void  OnTriggerEnter(Collider other)
 {
-	if(finish.gameObject.name == "Player")
+	if(other.gameObject.name == "Player")
 	{
 
 			PlayerPrefs.SetInt("SavedLevel10", 10);

@@ -10,9 +10,9 @@ public class Level18_Unlocker : MonoBehaviour
     /// Only an object named "Player" counts. It saves level 18 progress and calls Paraver twice on
     /// every entry.
     /// </summary>
-    public virtual void OnTriggerEnter(Collider finish)
+    public virtual void OnTriggerEnter(Collider other)
     {
-        if (finish.gameObject.name == "Player")
+        if (other.gameObject.name == "Player")
         {
 
             PlayerPrefs.SetInt("SavedLevel18", 18);

@@ -9,9 +9,9 @@ public class Level23_Unlocker : MonoBehaviour
 /// <summary>
 /// Only an object named "Player" counts. It saves level 23 progress and calls Paraver three times.
 /// </summary>
-public  virtual void  OnTriggerEnter(Collider finish)
+public  virtual void  OnTriggerEnter(Collider other)
 {
-	if(finish.gameObject.name == "Player")
+	if(other.gameObject.name == "Player")
 	{
 
 			PlayerPrefs.SetInt("SavedLevel23", 23);

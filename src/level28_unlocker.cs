@@ -9,9 +9,9 @@ public class Level28_Unlocker : MonoBehaviour
 /// <summary>
 /// The finish of level 28 saves progress only and gives no Paraver payout.
 /// </summary>
-public  virtual void  OnTriggerEnter(Collider finish)
+public  virtual void  OnTriggerEnter(Collider other)
 {
-	if(finish.gameObject.name == "Player")
+	if(other.gameObject.name == "Player")
 	{
 			
 			PlayerPrefs.SetInt("SavedLevel28", 28);

@@ -9,9 +9,9 @@ public class Level29_Unlocker : MonoBehaviour
 /// <summary>
 /// Only an object named "Player" counts. It saves level 29 progress and calls Paraver once.
 /// </summary>
-public  virtual void  OnTriggerEnter(Collider finish)
+public  virtual void  OnTriggerEnter(Collider other)
 {
-	if(finish.gameObject.name == "Player")
+	if(other.gameObject.name == "Player")
 	{
 
 			PlayerPrefs.SetInt("SavedLevel29", 29);

@@ -9,9 +9,9 @@ public class Level37_Unlocker : MonoBehaviour
 /// <summary>
 /// Only an object named "Player" counts. It saves level 37 progress and calls Paraver twice.
 /// </summary>
-public  virtual void  OnTriggerEnter(Collider finish)
+public  virtual void  OnTriggerEnter(Collider other)
 {
-	if(finish.gameObject.name == "Player")
+	if(other.gameObject.name == "Player")
 	{
 
 			PlayerPrefs.SetInt("SavedLevel37", 37);

@@ -8,9 +8,9 @@ public class Level40_Unlocker : MonoBehaviour
     /// Only an object named "Player" counts. It saves level 40 progress and calls Paraver twice on
     /// every entry.
     /// </summary>
-    public virtual void OnTriggerEnter(Collider finish)
+    public virtual void OnTriggerEnter(Collider other)
     {
-        if (finish.gameObject.name == "Player")
+        if (other.gameObject.name == "Player")
         {
 
             PlayerPrefs.SetInt("SavedLevel40", 40);
